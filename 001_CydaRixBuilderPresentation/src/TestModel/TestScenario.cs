@@ -1,0 +1,9 @@
+namespace CydaRix.TestModel
+{
+    /// <summary>
+    /// A test scenario, as carried by ScenarioChangedEventArgs.
+    /// </summary>
+    public class TestScenario
+    {
+    }
+}
