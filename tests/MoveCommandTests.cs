@@ -72,18 +72,24 @@ public class MoveCommandTests
     }
 
     [Fact]
-    public void FirstStepUpAndLastStepDown_StayPutAndSelected()
+    public void FirstStepUpAndLastStepDown_StayPutAndSelected_UndoKeepsOrder()
     {
         var tree = Tree();
         var a = Find(tree, "A");
         var c = Find(tree, "C");
 
-        new MoveUpCommand(a).Do();
+        var up = new MoveUpCommand(a);
+        up.Do();
         Assert.Equal("A,B,C", Order(a.Parent));
         AssertSelected(tree, a);
-        new MoveDownCommand(c).Do();
+        up.Undo();
+        Assert.Equal("A,B,C", Order(a.Parent));
+        var down = new MoveDownCommand(c);
+        down.Do();
         Assert.Equal("A,B,C", Order(c.Parent));
         AssertSelected(tree, c);
+        down.Undo();
+        Assert.Equal("A,B,C", Order(c.Parent));
     }
 
     [Fact]

@@ -11,6 +11,7 @@ namespace CydaRix.Builder.Presentation.Commands
     {
         private CydaRixTreeView treeView = null;
         private CommandInfo storedNode = null;
+        private bool moved = false;
 
         /// <summary>
         /// The node to apply the command on
@@ -41,6 +42,7 @@ namespace CydaRix.Builder.Presentation.Commands
                     // neighbour, e.g. index 2 of 4 ends at 3.
                     parent.RemoveChild(sourceNode);
                     parent.InsertChild(index + 1, sourceNode);
+                    moved = true;
                 }
                 if (treeView != null)
                 {
@@ -71,8 +73,8 @@ namespace CydaRix.Builder.Presentation.Commands
                 {
                     int index = node.Index;
                     CydaRixTreeNode parent = node.Parent as CydaRixTreeNode;
-                    // Mirrors Do: the first child cannot move earlier.
-                    if (parent != null && index > 0)
+                    // Only a step that Do moved goes back; a last child that stayed put stays.
+                    if (moved && parent != null && index > 0)
                     {
                         parent.RemoveChild(node);
                         parent.InsertChild(index - 1, node);

@@ -11,6 +11,7 @@ namespace CydaRix.Builder.Presentation.Commands
     {
         private CydaRixTreeView treeView = null;
         private CommandInfo storedNode = null;
+        private bool moved = false;
 
         /// <summary>
         /// The node to apply the command on
@@ -40,6 +41,7 @@ namespace CydaRix.Builder.Presentation.Commands
                     // Removing then inserting at index - 1 puts it before its old neighbour, e.g.
                     // index 2 ends at 1.
                     parent.InsertChild(index-1, sourceNode);
+                    moved = true;
                 }
                 if (treeView != null)
                 {
@@ -67,7 +69,8 @@ namespace CydaRix.Builder.Presentation.Commands
                 {
                     int index = node.Index;
                     CydaRixTreeNode parent = node.Parent as CydaRixTreeNode;
-                    if (parent != null && parent.Nodes.Count > index + 1)
+                    // Only a step that Do moved goes back; a first child that stayed put stays.
+                    if (moved && parent != null && parent.Nodes.Count > index + 1)
                     {
                         parent.RemoveChild(node);
                         parent.InsertChild(index + 1, node);
